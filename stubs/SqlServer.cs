@@ -1,0 +1,43 @@
+// A plain stand-in for SQL Server's in-process provider, which can't run here: only what the
+// trigger uses, and the server's part of firing it. ExecuteReader prints the SQL it is given.
+using System;
+
+namespace System.Data.SqlServer {
+public enum TriggerAction { Insert, Update, Delete }
+
+public class SqlTriggerContext {
+	public TriggerAction TriggerAction;
+}
+
+public class SqlContext {
+	static SqlTriggerContext triggerContext = new SqlTriggerContext();
+
+	public static SqlTriggerContext GetTriggerContext() {
+		return triggerContext;
+	}
+
+	public static SqlCommand GetCommand() {
+		return new SqlCommand();
+	}
+
+	// Fires the trigger once for each action named, in order.
+	public static void Main(string[] args) {
+		foreach (string action in args) {
+			triggerContext.TriggerAction = (TriggerAction) Enum.Parse(typeof(TriggerAction), action);
+			SampleTriggers.Triggers.TestTableTrigger();
+		}
+	}
+}
+
+public class SqlCommand {
+	public string CommandText;
+
+	public SqlDataReader ExecuteReader() {
+		Console.WriteLine(CommandText);
+		return new SqlDataReader();
+	}
+}
+
+public class SqlDataReader {
+}
+}
