@@ -1,7 +1,5 @@
-// A plain stand-in for SQL Server's in-process provider, which can't run here: only what the
-// trigger uses, and the server's part of firing it. ExecuteReader prints the SQL it is given.
-using System;
-
+// A plain stand-in for SQL Server, which can't run here: what the trigger uses, and the
+// server's part of firing it. ExecuteReader prints its SQL.
 namespace System.Data.SqlServer {
 public enum TriggerAction { Insert, Update, Delete }
 
@@ -20,7 +18,7 @@ public class SqlContext {
 		return new SqlCommand();
 	}
 
-	// Fires the trigger once for each action named, in order.
+	// Fires the trigger for each action named, in order.
 	public static void Main(string[] args) {
 		foreach (string action in args) {
 			triggerContext.TriggerAction = (TriggerAction) Enum.Parse(typeof(TriggerAction), action);
