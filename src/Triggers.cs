@@ -17,14 +17,16 @@ public class Triggers {
         		objCmd = SqlContext.GetCommand();
 		        // Observe the INSERTED table.
 		        objCmd.CommandText = "SELECT * FROM INSERTED";
-		        // The reader is never read or closed, so the rows are queried but not consumed.
+		        // The reader is never read, so the rows are queried but not consumed.
 		        drTest = objCmd.ExecuteReader();
+		        drTest.Close();
         		break;
         	case TriggerAction.Delete:
         		objCmd = SqlContext.GetCommand();
 		        // Observe the DELETED table.
 		        objCmd.CommandText = "SELECT * FROM DELETED";
 		        drTest = objCmd.ExecuteReader();
+		        drTest.Close();
         		break;
     	}
 	}

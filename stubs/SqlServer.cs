@@ -23,6 +23,7 @@ public class SqlContext {
 		foreach (string action in args) {
 			triggerContext.TriggerAction = (TriggerAction) Enum.Parse(typeof(TriggerAction), action);
 			SampleTriggers.Triggers.TestTableTrigger();
+			if (SqlDataReader.Open) Console.WriteLine("A reader is still open");
 		}
 	}
 }
@@ -32,10 +33,14 @@ public class SqlCommand {
 
 	public SqlDataReader ExecuteReader() {
 		Console.WriteLine(CommandText);
+		SqlDataReader.Open = true;
 		return new SqlDataReader();
 	}
 }
 
 public class SqlDataReader {
+	public static bool Open;
+
+	public void Close() { Open = false; }
 }
 }
